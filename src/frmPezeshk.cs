@@ -1,0 +1,104 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+
+namespace Dandanpezeshki
+{
+    public partial class frmPezeshk : Form
+    {
+
+        public frmPezeshk()
+        {
+            InitializeComponent();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            // All four fields are required; only empty text is rejected, so a field of spaces
+            // still passes.
+            if (txtFamili.Text == "" || txtFather.Text == "" || txtName.Text == "" || txtTakhasos.Text == "")
+            {
+                MessageBox.Show("اطلاعات کامل نيست");
+            }
+            else
+            {
+                // Reuses the designer-created connection, opening it on each click and closing it
+                // after the insert.
+                SqlConnection sqlconnection1 = sqlConnection1;
+                SqlCommand cmd = new SqlCommand();
+                sqlconnection1.Open();
+                cmd.Connection = sqlconnection1;
+
+                cmd.CommandText = "INSERT INTO docter " +
+                                        " (name, father, takhasos, famili) " +
+                                 " VALUES (@name, @father, @takhasos, @famili)";
+                cmd.Parameters.AddWithValue("@name", txtName.Text);
+                cmd.Parameters.AddWithValue("@father", txtFather.Text);
+                cmd.Parameters.AddWithValue("@takhasos", txtTakhasos.Text);
+                cmd.Parameters.AddWithValue("@famili", txtFamili.Text);
+                int x = cmd.ExecuteNonQuery();
+                sqlconnection1.Close();
+                // Success is announced only when a row was inserted; the fields are cleared either
+                // way.
+                if (x > 0)
+                {
+                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
+                }
+                txtFamili.Text = txtFather.Text = txtName.Text = txtTakhasos.Text = "";
+                
+            }
+        
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Enter moves focus through name, surname, father's name and specialty, then to the OK
+        /// button.
+        /// </summary>
+        private void txtName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Any character IsFarsi rejects is suppressed before it reaches the box.
+            if (TypeRestrict.IsFarsi(e.KeyChar) == false)
+            {
+                e.Handled = true;
+            }
+            // Enter is checked even if the key was suppressed above, so focus still advances.
+            if (e.KeyChar == (char)13) txtFamili.Focus();
+        }
+
+        private void txtFather_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (TypeRestrict.IsFarsi(e.KeyChar) == false)
+            {
+                e.Handled = true;
+            }
+            if (e.KeyChar == (char)13) txtTakhasos.Focus();
+        }
+
+        private void txtTakhasos_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (TypeRestrict.IsFarsi(e.KeyChar) == false)
+            {
+                e.Handled = true;
+            }
+            if (e.KeyChar == (char)13) btnOK.Focus();
+        }
+
+        private void txtFamili_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (TypeRestrict.IsFarsi(e.KeyChar) == false)
+            {
+                e.Handled = true;
+            }
+            if (e.KeyChar == (char)13) txtFather.Focus();
+
+        }
+
+
+    }
+}
