@@ -33,7 +33,7 @@ namespace Dandanpezeshki
         {
             bool flag = false;
 
-            using (SqlConnection cmb = scLogi)
+            using (SqlConnection cmb = new SqlConnection(scLogi.ConnectionString))
             {
                 using (SqlCommand cmd = new SqlCommand("command", cmb))
                 {

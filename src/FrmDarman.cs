@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+namespace Dandanpezeshki
+{
+    public partial class FrmDarman : Form
+    {
+        public FrmDarman()
+        {
+            InitializeComponent();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            if (txtName.Text == "")
+            {
+                MessageBox.Show("اطلاعات کامل نيست");
+            }
+            else
+            {
+                SqlCommand cmd = new SqlCommand("INSERT INTO darman (name) VALUES (@name)", sqlConnection1);
+                cmd.Parameters.AddWithValue("@name", txtName.Text);
+                sqlConnection1.Open();
+                int x = cmd.ExecuteNonQuery();
+                sqlConnection1.Close();
+                if (x > 0)
+                {
+                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
+                }
+                txtName.Text = "";
+            }
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
