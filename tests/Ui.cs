@@ -44,13 +44,15 @@ namespace Dandanpezeshki.Tests
 
     /// <summary>
     /// Watches the open windows while modal ones run: each message box is closed and its text
-    /// kept in Messages; any other window newly shown is handed to the handler.
+    /// kept in Messages; any other window newly shown is handed to the handler, whose failure
+    /// fails the test.
     /// </summary>
     public sealed class Ui : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
         private readonly Timer timer = new Timer { Interval = 50 };
+        private Exception failure;
 
         public Ui(Action<Form> handler = null)
         {
@@ -67,8 +69,19 @@ namespace Dandanpezeshki.Tests
                             Messages.Add((string)text.GetValue(form));
                             form.Close();
                         }
+                        else if (failure != null)
+                            form.Close();
                         else if (handler != null)
-                            handler(form);
+                            try
+                            {
+                                handler(form);
+                            }
+                            catch (Exception e)
+                            {
+                                // This window and each one shown after it close, so that the test fails instead of waiting.
+                                failure = e;
+                                form.Close();
+                            }
                     });
             };
             timer.Start();
@@ -94,6 +107,8 @@ namespace Dandanpezeshki.Tests
             timer.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            if (failure != null)
+                throw failure;
         }
     }
 }
