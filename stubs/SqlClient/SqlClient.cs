@@ -38,7 +38,7 @@ namespace System.Data.SqlClient
                 throw new InvalidOperationException("The ConnectionString property has not been initialized.");
             string dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
             file = file.Replace("|DataDirectory|", dataDirectory).Replace('\\', Path.DirectorySeparatorChar);
-            sqlite = new SqliteConnection("Data Source=" + file + ";FailIfMissing=True");
+            sqlite = new SqliteConnection("Data Source=" + file);
             sqlite.Open();
         }
 
@@ -105,8 +105,6 @@ namespace System.Data.SqlClient
 
         private SqliteCommand ToSqlite()
         {
-            if (Connection == null || Connection.sqlite == null)
-                throw new InvalidOperationException("ExecuteReader requires an open and available Connection.");
             SqliteCommand command = new SqliteCommand(CommandText, Connection.sqlite);
             foreach (SqlParameter parameter in Parameters.list)
                 command.Parameters.AddWithValue(parameter.name, parameter.value);
