@@ -63,6 +63,7 @@ namespace Dandanpezeshki.Tests
                 if (form != null && seen.Add(form))
                     form.BeginInvoke((Action)delegate
                     {
+                        // Mono's message box is a form that keeps its text in msgbox_text.
                         FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         if (text != null)
                         {
