@@ -24,8 +24,15 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@famili", txtFamili.Text);
                 cmd.Parameters.AddWithValue("@father", txtFather.Text);
                 sqlConnection1.Open();
-                int x = cmd.ExecuteNonQuery();
-                sqlConnection1.Close();
+                int x;
+                try
+                {
+                    x = cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    sqlConnection1.Close();
+                }
                 if (x > 0)
                 {
                     MessageBox.Show("اطلاعات با موفقيت ثبت شد");

@@ -48,8 +48,15 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@darman", cmbDarman.SelectedValue);
                 cmd.Parameters.AddWithValue("@tarikh", new DateShamsi(DateTime.Now).DateF);
                 sqlConnection1.Open();
-                int x = cmd.ExecuteNonQuery();
-                sqlConnection1.Close();
+                int x;
+                try
+                {
+                    x = cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    sqlConnection1.Close();
+                }
                 if (x > 0)
                 {
                     MessageBox.Show("اطلاعات با موفقيت ثبت شد");

@@ -34,8 +34,15 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@tarkhis", new DateShamsi(DateTime.Now).DateF);
                 cmd.Parameters.AddWithValue("@id", cmbParvande.SelectedValue);
                 sqlConnection1.Open();
-                int x = cmd.ExecuteNonQuery();
-                sqlConnection1.Close();
+                int x;
+                try
+                {
+                    x = cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    sqlConnection1.Close();
+                }
                 if (x > 0)
                 {
                     MessageBox.Show("اطلاعات با موفقيت ثبت شد");

@@ -37,8 +37,15 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@father", txtFather.Text);
                 cmd.Parameters.AddWithValue("@takhasos", txtTakhasos.Text);
                 cmd.Parameters.AddWithValue("@famili", txtFamili.Text);
-                int x = cmd.ExecuteNonQuery();
-                sqlconnection1.Close();
+                int x;
+                try
+                {
+                    x = cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    sqlconnection1.Close();
+                }
                 // Success is announced only when a row was inserted; the fields are cleared either
                 // way.
                 if (x > 0)

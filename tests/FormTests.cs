@@ -23,6 +23,8 @@ namespace Dandanpezeshki.Tests
                 Ui.Click(form, "btnOK");
                 Assert.Equal(new[] { Incomplete }, ui.Messages);
                 Assert.Empty(Sql("SELECT * FROM bimar"));
+                Ui.Type(form, "txtFather", "حسن");
+                ClickOKWhileMissing(form, "bimar");
 
                 foreach (string name in new[] { "علی", "مریم" })
                 {
@@ -46,6 +48,7 @@ namespace Dandanpezeshki.Tests
                 form.Show();
                 Ui.Click(form, "btnOK");
                 Ui.Type(form, "txtName", "جرم گیری");
+                ClickOKWhileMissing(form, "darman");
                 Ui.Click(form, "btnOK");
                 Assert.Equal(new[] { Incomplete, Saved }, ui.Messages);
                 Assert.Equal(new[] { "جرم گیری" }, Sql("SELECT name FROM darman"));
@@ -75,6 +78,7 @@ namespace Dandanpezeshki.Tests
                     Assert.Equal(new[] { "علی رضایی", "مریم احمدی" }, bimar.Items.Cast<DataRowView>().Select(r => r["title"]));
                     Assert.Equal("سارا کریمی", Ui.Find<ComboBox>(form, "cmbPezeshk").Text);
                     bimar.SelectedIndex = 1;
+                    ClickOKWhileMissing(form, "parvande");
                     Ui.Click(form, "btnOK");
                 }
                 Assert.Equal(Saved, ui.Messages.Last());
@@ -93,6 +97,7 @@ namespace Dandanpezeshki.Tests
                 form.Show();
                 ComboBox list = Ui.Find<ComboBox>(form, "cmbParvande");
                 Assert.Equal(new[] { "علی رضایی 1405/01/02", "مریم احمدی 1405/03/04" }, list.Items.Cast<DataRowView>().Select(r => r["title"]));
+                ClickOKWhileMissing(form, "parvande");
                 Ui.Click(form, "btnOK");
                 Assert.Equal(new[] { "مریم احمدی 1405/03/04" }, list.Items.Cast<DataRowView>().Select(r => r["title"]));
                 Assert.Equal(new[] { "1|" + new mghjLibrary.DateShamsi(System.DateTime.Now).DateF, "2|" }, Sql("SELECT id, tarkhis FROM parvande"));

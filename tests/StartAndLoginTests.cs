@@ -111,6 +111,7 @@ namespace Dandanpezeshki.Tests
                 Assert.Empty(Sql("SELECT * FROM docter"));
 
                 Ui.Type(form, "txtTakhasos", "جراح");
+                ClickOKWhileMissing(form, "docter");
                 Ui.Click(form, "btnOK");
                 Assert.Equal("اطلاعات با موفقيت ثبت شد", ui.Messages.Last());
                 Assert.Equal(new[] { "علی|حسن|جراح|رضایی" }, Sql("SELECT name, father, takhasos, famili FROM docter"));

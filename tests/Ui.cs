@@ -40,6 +40,14 @@ namespace Dandanpezeshki.Tests
             }
             return rows;
         }
+
+        /// <summary>Clicks OK while the table is renamed away, so that the form's statement throws, then puts it back.</summary>
+        protected void ClickOKWhileMissing(Form form, string table)
+        {
+            Sql("ALTER TABLE " + table + " RENAME TO away");
+            Assert.ThrowsAny<Exception>(() => Ui.Click(form, "btnOK"));
+            Sql("ALTER TABLE away RENAME TO " + table);
+        }
     }
 
     /// <summary>
