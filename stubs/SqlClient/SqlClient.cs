@@ -27,6 +27,8 @@ namespace System.Data.SqlClient
 
         public void Open()
         {
+            if (sqlite != null)
+                throw new InvalidOperationException("The connection is already open.");
             string file = null;
             foreach (string part in (ConnectionString ?? "").Split(';'))
             {
@@ -34,8 +36,6 @@ namespace System.Data.SqlClient
                 if (pair.Length == 2 && pair[0].Trim().Equals("AttachDbFilename", StringComparison.OrdinalIgnoreCase))
                     file = pair[1].Trim();
             }
-            if (sqlite != null)
-                throw new InvalidOperationException("The connection is already open.");
             if (file == null)
                 throw new InvalidOperationException("The ConnectionString property has not been initialized.");
             string dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
