@@ -1,5 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
-using System.ComponentModel;
 namespace Dandanpezeshki
 {
     using System.ComponentModel;
@@ -11,12 +9,10 @@ namespace Dandanpezeshki
     public class CRPezeshk : ReportClass
     {
 
-        // Methods
         public CRPezeshk()
         {
         }
 
-        // Properties
         public override string ResourceName
         {
             get
