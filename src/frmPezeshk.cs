@@ -25,10 +25,9 @@ namespace Dandanpezeshki
             {
                 // Reuses the designer-created connection, opening it on each click and closing it
                 // after the insert.
-                SqlConnection sqlconnection1 = sqlConnection1;
                 SqlCommand cmd = new SqlCommand();
-                sqlconnection1.Open();
-                cmd.Connection = sqlconnection1;
+                sqlConnection1.Open();
+                cmd.Connection = sqlConnection1;
 
                 cmd.CommandText = "INSERT INTO docter " +
                                         " (name, father, takhasos, famili) " +
@@ -44,7 +43,7 @@ namespace Dandanpezeshki
                 }
                 finally
                 {
-                    sqlconnection1.Close();
+                    sqlConnection1.Close();
                 }
                 // Success is announced only when a row was inserted; the fields are cleared either
                 // way.
