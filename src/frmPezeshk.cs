@@ -74,7 +74,7 @@ namespace Dandanpezeshki
                 e.Handled = true;
             }
             // Enter is checked even if the key was suppressed above, so focus still advances.
-            if (e.KeyChar == (char)13) txtFamili.Focus();
+            if (e.KeyChar == (char)Keys.Enter) txtFamili.Focus();
         }
 
         private void txtFather_KeyPress(object sender, KeyPressEventArgs e)
@@ -83,7 +83,7 @@ namespace Dandanpezeshki
             {
                 e.Handled = true;
             }
-            if (e.KeyChar == (char)13) txtTakhasos.Focus();
+            if (e.KeyChar == (char)Keys.Enter) txtTakhasos.Focus();
         }
 
         private void txtTakhasos_KeyPress(object sender, KeyPressEventArgs e)
@@ -92,7 +92,7 @@ namespace Dandanpezeshki
             {
                 e.Handled = true;
             }
-            if (e.KeyChar == (char)13) btnOK.Focus();
+            if (e.KeyChar == (char)Keys.Enter) btnOK.Focus();
         }
 
         private void txtFamili_KeyPress(object sender, KeyPressEventArgs e)
@@ -101,7 +101,7 @@ namespace Dandanpezeshki
             {
                 e.Handled = true;
             }
-            if (e.KeyChar == (char)13) txtFather.Focus();
+            if (e.KeyChar == (char)Keys.Enter) txtFather.Focus();
 
         }
 
