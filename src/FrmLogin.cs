@@ -66,8 +66,7 @@ namespace Dandanpezeshki
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            DateTime dt = new DateTime();
-            dt = DateTime.Now;
+            DateTime dt = DateTime.Now;
             // Parts are not zero-padded, so 09:05:03 shows as 9:5:3.
             label3.Text = dt.Hour.ToString() + ":" + dt.Minute.ToString() + ":" + dt.Second.ToString(); 
            DateShamsi ds = new DateShamsi(dt);
