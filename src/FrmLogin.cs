@@ -21,7 +21,7 @@ namespace Dandanpezeshki
         {
           
                   // A failed check leaves the form open and shows no message.
-                  if (Login2(txtUser.Text, txtPass.Text))
+                  if (Login(txtUser.Text, txtPass.Text))
                   {
                       correct = true;
                       this.Close();
@@ -29,18 +29,18 @@ namespace Dandanpezeshki
             
         }
 
-        private bool Login2(string parusername, string parpassword)
+        private bool Login(string parusername, string parpassword)
         {
             bool flag = false;
 
-            using (SqlConnection cmb = new SqlConnection(scLogi.ConnectionString))
+            using (SqlConnection connection = new SqlConnection(scLogi.ConnectionString))
             {
-                using (SqlCommand cmd = new SqlCommand("command", cmb))
+                using (SqlCommand cmd = new SqlCommand("command", connection))
                 {
                     cmd.Parameters.Add(new SqlParameter("@user", parusername));
                     cmd.Parameters.Add(new SqlParameter("@pass", parpassword));
                      cmd.CommandText = "SELECT    *  FROM         login  WHERE     (userName = @user) AND (Password = @pass)";
-                    cmb.Open();
+                    connection.Open();
                     using (SqlDataReader dr = cmd.ExecuteReader())
                     {
                         // One or more matching rows set the flag; the row contents are never used.
