@@ -32,7 +32,7 @@ namespace Dandanpezeshki
             btnlogin = new System.Windows.Forms.Button();
             timer1 = new System.Windows.Forms.Timer(this.components);
             label3 = new System.Windows.Forms.Label();
-            scLogi = new System.Data.SqlClient.SqlConnection();
+            scLogin = new System.Data.SqlClient.SqlConnection();
             SuspendLayout();
             // 
             // txtUser
@@ -93,10 +93,10 @@ namespace Dandanpezeshki
             label3.Size = new System.Drawing.Size(0, 13);
             label3.TabIndex = 13;
             // 
-            // scLogi
+            // scLogin
             // 
-            scLogi.ConnectionString = "Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\dentist_Data.MDF;Integrated Security=True;User Instance=True";
-            scLogi.FireInfoMessageEventOnUserErrors = false;
+            scLogin.ConnectionString = "Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\dentist_Data.MDF;Integrated Security=True;User Instance=True";
+            scLogin.FireInfoMessageEventOnUserErrors = false;
             // 
             // FrmLogin
             // 
@@ -130,6 +130,6 @@ namespace Dandanpezeshki
         private System.Windows.Forms.Button btnlogin;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Label label3;
-        private System.Data.SqlClient.SqlConnection scLogi;
+        private System.Data.SqlClient.SqlConnection scLogin;
     }
 }

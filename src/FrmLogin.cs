@@ -33,7 +33,7 @@ namespace Dandanpezeshki
         {
             bool flag = false;
 
-            using (SqlConnection connection = new SqlConnection(scLogi.ConnectionString))
+            using (SqlConnection connection = new SqlConnection(scLogin.ConnectionString))
             {
                 using (SqlCommand cmd = new SqlCommand("command", connection))
                 {
