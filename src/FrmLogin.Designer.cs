@@ -31,7 +31,7 @@ namespace Dandanpezeshki
             lbUser = new System.Windows.Forms.Label();
             btnlogin = new System.Windows.Forms.Button();
             timer1 = new System.Windows.Forms.Timer(this.components);
-            label3 = new System.Windows.Forms.Label();
+            lbTime = new System.Windows.Forms.Label();
             scLogin = new System.Data.SqlClient.SqlConnection();
             SuspendLayout();
             // 
@@ -84,14 +84,14 @@ namespace Dandanpezeshki
             timer1.Interval = 1000;
             timer1.Tick += new System.EventHandler(timer1_Tick);
             // 
-            // label3
+            // lbTime
             // 
-            label3.AutoSize = true;
-            label3.ForeColor = System.Drawing.Color.Black;
-            label3.Location = new System.Drawing.Point(39, 148);
-            label3.Name = "label3";
-            label3.Size = new System.Drawing.Size(0, 13);
-            label3.TabIndex = 13;
+            lbTime.AutoSize = true;
+            lbTime.ForeColor = System.Drawing.Color.Black;
+            lbTime.Location = new System.Drawing.Point(39, 148);
+            lbTime.Name = "lbTime";
+            lbTime.Size = new System.Drawing.Size(0, 13);
+            lbTime.TabIndex = 13;
             // 
             // scLogin
             // 
@@ -106,7 +106,7 @@ namespace Dandanpezeshki
             BackgroundImage = Dandanpezeshki.Properties.Resources.images_10_1;
             BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             ClientSize = new System.Drawing.Size(295, 182);
-            Controls.Add(label3);
+            Controls.Add(lbTime);
             Controls.Add(txtUser);
             Controls.Add(txtPass);
             Controls.Add(lbPass);
@@ -129,7 +129,7 @@ namespace Dandanpezeshki
         private System.Windows.Forms.Label lbUser;
         private System.Windows.Forms.Button btnlogin;
         private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lbTime;
         private System.Data.SqlClient.SqlConnection scLogin;
     }
 }

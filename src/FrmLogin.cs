@@ -68,9 +68,9 @@ namespace Dandanpezeshki
         {
             DateTime dt = DateTime.Now;
             // Parts are not zero-padded, so 09:05:03 shows as 9:5:3.
-            label3.Text = dt.Hour.ToString() + ":" + dt.Minute.ToString() + ":" + dt.Second.ToString(); 
+            lbTime.Text = dt.Hour.ToString() + ":" + dt.Minute.ToString() + ":" + dt.Second.ToString(); 
            DateShamsi ds = new DateShamsi(dt);
-           label3.Text = label3.Text  + "       "  + ds.DateF;
+           lbTime.Text = lbTime.Text  + "       "  + ds.DateF;
         }
     }
 }

@@ -69,12 +69,12 @@ namespace Dandanpezeshki.Tests
             {
                 login.Show();
                 DateTime end = DateTime.Now.AddSeconds(3);
-                while (Ui.Find<Label>(login, "label3").Text == "" && DateTime.Now < end)
+                while (Ui.Find<Label>(login, "lbTime").Text == "" && DateTime.Now < end)
                     Application.DoEvents();
                 PersianCalendar calendar = new PersianCalendar();
                 DateTime now = DateTime.Now;
                 string date = string.Format("{0:0000}/{1:00}/{2:00}", calendar.GetYear(now), calendar.GetMonth(now), calendar.GetDayOfMonth(now));
-                Assert.Matches(@"^\d{1,2}:\d{1,2}:\d{1,2} +" + date + "$", Ui.Find<Label>(login, "label3").Text);
+                Assert.Matches(@"^\d{1,2}:\d{1,2}:\d{1,2} +" + date + "$", Ui.Find<Label>(login, "lbTime").Text);
             }
         }
 
