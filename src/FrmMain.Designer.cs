@@ -26,7 +26,7 @@ namespace Dandanpezeshki
             this.گزارشToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.گزارشباکریستالریپورتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.راهنماToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.ورودبهسیستمToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -36,7 +36,7 @@ namespace Dandanpezeshki
             this.افزودنبیمارToolStripMenuItem,
             this.گزارشToolStripMenuItem,
             this.راهنماToolStripMenuItem,
-            this.toolStripMenuItem1});
+            this.ورودبهسیستمToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(395, 24);
@@ -120,12 +120,12 @@ namespace Dandanpezeshki
             this.راهنماToolStripMenuItem.Text = "راهنما";
             this.راهنماToolStripMenuItem.Click += new System.EventHandler(this.راهنماToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // ورودبهسیستمToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(92, 20);
-            this.toolStripMenuItem1.Text = "ورود به سیستم";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.ورودبهسیستمToolStripMenuItem.Name = "ورودبهسیستمToolStripMenuItem";
+            this.ورودبهسیستمToolStripMenuItem.Size = new System.Drawing.Size(92, 20);
+            this.ورودبهسیستمToolStripMenuItem.Text = "ورود به سیستم";
+            this.ورودبهسیستمToolStripMenuItem.Click += new System.EventHandler(this.ورودبهسیستمToolStripMenuItem_Click);
             // 
             // FrmMain
             // 
@@ -152,7 +152,7 @@ namespace Dandanpezeshki
         private System.Windows.Forms.ToolStripMenuItem افزودنبیمارToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem گزارشToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem راهنماToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem ورودبهسیستمToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem افزودنبیمارToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem افزودوندرمانToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem تشکیلپروندهToolStripMenuItem1;

@@ -22,7 +22,7 @@ namespace Dandanpezeshki
         /// Logging in again from the menu ignores the result, so a failed login here leaves the
         /// main window open.
         /// </summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void ورودبهسیستمToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FrmLogin frm = new FrmLogin();
             frm.ShowDialog();
