@@ -43,8 +43,8 @@ namespace Dandanpezeshki
         }
 
         /// <summary>
-        /// Shows no handler is wired to this top-level menu item; only the item suffixed 1 opens
-        /// the patient form.
+        /// Not wired to the top-level menu item of this name; only the item suffixed 1 opens the
+        /// patient form.
         /// </summary>
         private void افزودنبیمارToolStripMenuItem_Click(object sender, EventArgs e)
         {
