@@ -23,20 +23,7 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@name", txtName.Text);
                 cmd.Parameters.AddWithValue("@famili", txtFamili.Text);
                 cmd.Parameters.AddWithValue("@father", txtFather.Text);
-                sqlConnection1.Open();
-                int x;
-                try
-                {
-                    x = cmd.ExecuteNonQuery();
-                }
-                finally
-                {
-                    sqlConnection1.Close();
-                }
-                if (x > 0)
-                {
-                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
-                }
+                frmPezeshk.Save(cmd);
                 txtName.Text = txtFamili.Text = txtFather.Text = "";
             }
         }

@@ -21,20 +21,7 @@ namespace Dandanpezeshki
             {
                 SqlCommand cmd = new SqlCommand("INSERT INTO darman (name) VALUES (@name)", sqlConnection1);
                 cmd.Parameters.AddWithValue("@name", txtName.Text);
-                sqlConnection1.Open();
-                int x;
-                try
-                {
-                    x = cmd.ExecuteNonQuery();
-                }
-                finally
-                {
-                    sqlConnection1.Close();
-                }
-                if (x > 0)
-                {
-                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
-                }
+                frmPezeshk.Save(cmd);
                 txtName.Text = "";
             }
         }

@@ -47,20 +47,7 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@docter", cmbPezeshk.SelectedValue);
                 cmd.Parameters.AddWithValue("@darman", cmbDarman.SelectedValue);
                 cmd.Parameters.AddWithValue("@tarikh", new DateShamsi(DateTime.Now).DateF);
-                sqlConnection1.Open();
-                int x;
-                try
-                {
-                    x = cmd.ExecuteNonQuery();
-                }
-                finally
-                {
-                    sqlConnection1.Close();
-                }
-                if (x > 0)
-                {
-                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
-                }
+                frmPezeshk.Save(cmd);
             }
         }
 

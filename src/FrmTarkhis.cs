@@ -33,20 +33,7 @@ namespace Dandanpezeshki
                 SqlCommand cmd = new SqlCommand("UPDATE parvande SET tarkhis = @tarkhis WHERE id = @id", sqlConnection1);
                 cmd.Parameters.AddWithValue("@tarkhis", new DateShamsi(DateTime.Now).DateF);
                 cmd.Parameters.AddWithValue("@id", cmbParvande.SelectedValue);
-                sqlConnection1.Open();
-                int x;
-                try
-                {
-                    x = cmd.ExecuteNonQuery();
-                }
-                finally
-                {
-                    sqlConnection1.Close();
-                }
-                if (x > 0)
-                {
-                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
-                }
+                frmPezeshk.Save(cmd);
                 FrmTarkhis_Load(sender, e);
             }
         }

@@ -26,7 +26,6 @@ namespace Dandanpezeshki
                 // Reuses the designer-created connection, opening it on each click and closing it
                 // after the insert.
                 SqlCommand cmd = new SqlCommand();
-                sqlConnection1.Open();
                 cmd.Connection = sqlConnection1;
 
                 cmd.CommandText = "INSERT INTO docter " +
@@ -36,25 +35,34 @@ namespace Dandanpezeshki
                 cmd.Parameters.AddWithValue("@father", txtFather.Text);
                 cmd.Parameters.AddWithValue("@takhasos", txtTakhasos.Text);
                 cmd.Parameters.AddWithValue("@famili", txtFamili.Text);
-                int x;
-                try
-                {
-                    x = cmd.ExecuteNonQuery();
-                }
-                finally
-                {
-                    sqlConnection1.Close();
-                }
-                // Success is announced only when a row was inserted; the fields are cleared either
-                // way.
-                if (x > 0)
-                {
-                    MessageBox.Show("اطلاعات با موفقيت ثبت شد");
-                }
+                Save(cmd);
+                // The fields are cleared whether or not a row was inserted.
                 txtFamili.Text = txtFather.Text = txtName.Text = txtTakhasos.Text = "";
                 
             }
         
+        }
+
+        /// <summary>
+        /// Runs an INSERT or UPDATE on its connection, closing the connection even when the
+        /// statement fails; success is announced only when a row was stored.
+        /// </summary>
+        internal static void Save(SqlCommand cmd)
+        {
+            cmd.Connection.Open();
+            int x;
+            try
+            {
+                x = cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Connection.Close();
+            }
+            if (x > 0)
+            {
+                MessageBox.Show("اطلاعات با موفقيت ثبت شد");
+            }
         }
 
         private void btnExit_Click(object sender, EventArgs e)
